@@ -174,12 +174,12 @@ namespace Stubs
             var data = (byte[])pVal;
             int bytes = get_BytesPerPixel();
             for (int n = 0; n < data.Length; n += bytes)
-                image.Pixels[left + n % get_BytesPerLine() / bytes, top + n / get_BytesPerLine()] = Enumerable.Range(n, bytes).Aggregate(0, (value, i) => value << 8 | data[i]);
+                Pixel(n, bytes) = Enumerable.Range(n, bytes).Aggregate(0, (value, i) => value << 8 | data[i]);
         }
 
-        int Pixel(int n, int bytes)
+        ref int Pixel(int n, int bytes)
         {
-            return image.Pixels[left + n % get_BytesPerLine() / bytes, top + n / get_BytesPerLine()];
+            return ref image.Pixels[left + n % get_BytesPerLine() / bytes, top + n / get_BytesPerLine()];
         }
     }
 }
