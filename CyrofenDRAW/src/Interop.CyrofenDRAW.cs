@@ -11,10 +11,8 @@ namespace CyrofenDRAW
 {
     using System;
     using System.Collections;
-    using System.Drawing;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// ClassInterfaceType.None means no extra class interface is generated, so callers reach these
