@@ -19,7 +19,7 @@ namespace CyrofenDRAW
     /// members only through the implemented image interfaces; the SpecialName getters are the
     /// property accessors of those interfaces.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("4E4E00C9-E433-42C9-BE39-58651B76C3C3"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("4E4E00C9-E433-42C9-BE39-58651B76C3C3"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ImageClass : VGCore.IVGImage, Image
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
@@ -63,7 +63,7 @@ namespace CyrofenDRAW
     /// Describes one tile of an image through its edges, size and byte layout, and exposes the
     /// tile's raw bytes as a COM array.
     /// </summary>
-    [ComImport, Guid("4E4E00CB-E433-42C9-BE39-58651B76C3C3"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2)]
+    [ComImport, Guid("4E4E00CB-E433-42C9-BE39-58651B76C3C3"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ImageTileClass : VGCore.IVGImageTile, ImageTile
     {
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030000)]
@@ -103,7 +103,7 @@ namespace CyrofenDRAW
     /// <summary>
     /// A collection of an image's tiles, reachable by index, as first or last, or by enumeration.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), Guid("4E4E00CA-E433-42C9-BE39-58651B76C3C3"), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("4E4E00CA-E433-42C9-BE39-58651B76C3C3"), ClassInterface(ClassInterfaceType.None)]
     public class ImageTilesClass : VGCore.IVGImageTiles, ImageTiles, IEnumerable
     {
         [DispId(0x60030000), SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -135,7 +135,7 @@ namespace CyrofenDRAW
     /// ShowDialog. These use small DispIds from 1 to 4 instead of the 0x6003xxxx range used by the
     /// image classes.
     /// </summary>
-    [ComImport, Guid("4E4E0050-E433-42C9-BE39-58651B76C3C3"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2)]
+    [ComImport, Guid("4E4E0050-E433-42C9-BE39-58651B76C3C3"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ImportFilterClass : VGCore.ICyrofenImportFilter, ImportFilter
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

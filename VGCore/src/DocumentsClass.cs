@@ -10,7 +10,7 @@ namespace VGCore
 {
     [ComImport]
     [Guid("E9880027-8C42-45FD-81EA-2E751150E40F")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class DocumentsClass : IVGDocuments, Documents, System.Collections.IEnumerable
     {

@@ -10,7 +10,7 @@ namespace VGCore
 {
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("E988003D-8C42-45FD-81EA-2E751150E40F")]
     public class EPSClass : IVGEPS, EPS
     {

@@ -11,7 +11,7 @@ namespace VGCore
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("E988002D-8C42-45FD-81EA-2E751150E40F")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class EffectBlendClass : IVGEffectBlend, EffectBlend
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace VGCore
 {
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("E988002C-8C42-45FD-81EA-2E751150E40F")]
     public class EffectClass : IVGEffect, Effect
     {

@@ -11,7 +11,7 @@ namespace VGCore
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     [Guid("E9880032-8C42-45FD-81EA-2E751150E40F")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class EffectDropShadowClass : IVGEffectDropShadow, EffectDropShadow
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 namespace VGCore
 {
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("E9880033-8C42-45FD-81EA-2E751150E40F")]
     [ClassInterface(ClassInterfaceType.None)]
     public class EffectEnvelopeClass : IVGEffectEnvelope, EffectEnvelope
@@ -24,12 +24,12 @@ namespace VGCore
         public virtual extern void CopyFrom([In][MarshalAs(UnmanagedType.Interface)] EffectEnvelope Source);
 
         /// <summary>
-        /// TypeLibFunc(64) sets the hidden flag, which keeps CreateFrom out of type-library
+        /// The FHidden flag keeps CreateFrom out of type-library
         /// browsers. CopyFromShape takes the same Shape source and adds mode options.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743818)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern bool CreateFrom([In][MarshalAs(UnmanagedType.Interface)] Shape Shape);
 
         /// <summary>

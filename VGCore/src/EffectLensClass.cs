@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace VGCore
 {
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("E9880035-8C42-45FD-81EA-2E751150E40F")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]

@@ -10,7 +10,7 @@ namespace VGCore
 {
     [Guid("E9880038-8C42-45FD-81EA-2E751150E40F")]
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class EffectsClass : IVGEffects, Effects, System.Collections.IEnumerable
     {

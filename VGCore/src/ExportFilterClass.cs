@@ -10,7 +10,7 @@ namespace VGCore
 {
     [Guid("E988003E-8C42-45FD-81EA-2E751150E40F")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class ExportFilterClass : ICyrofenExportFilter, ExportFilter
     {

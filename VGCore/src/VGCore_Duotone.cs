@@ -14,7 +14,7 @@ namespace VGCore
     [ComImport]
     [Guid("E9880028-8C42-45FD-81EA-2E751150E40F")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DuotoneClass : IVGDuotone, Duotone
     {
         /// <summary>
@@ -58,7 +58,7 @@ namespace VGCore
 
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("E9880029-8C42-45FD-81EA-2E751150E40F")]
     public class DuotoneInkClass : IVGDuotoneInk, DuotoneInk
     {
@@ -130,7 +130,7 @@ namespace VGCore
 
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("E988002A-8C42-45FD-81EA-2E751150E40F")]
     public class DuotoneOverprintClass : IVGDuotoneOverprint, DuotoneOverprint
     {

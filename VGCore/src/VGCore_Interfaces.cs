@@ -102,7 +102,7 @@ namespace VGCore
         [DispId(1610743817)]
         void CopyFrom([In][MarshalAs(UnmanagedType.Interface)] EffectEnvelope Source);
         [DispId(1610743818)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool CreateFrom([In][MarshalAs(UnmanagedType.Interface)] Shape Shape);
         [DispId(1610743819)]
         bool CopyFromShape([In][MarshalAs(UnmanagedType.Interface)] Shape Source, [In][Optional][DefaultParameterValue(cdrEnvelopeMode.cdrEnvelopePutty)] cdrEnvelopeMode Mode, [In][Optional][DefaultParameterValue(false)] bool KeepLines, [In][Optional][DefaultParameterValue(cdrEnvelopeCopyMode.cdrEnvelopeCenter)] cdrEnvelopeCopyMode CopyMode, [In][Optional][MarshalAs(UnmanagedType.Struct)] object CornerIndices);
